@@ -1,0 +1,7 @@
+namespace Cross.Types.Domain
+{
+    public class TypeTaxe : ITypeTaxe
+    {
+        public string CodeTypeTaxe { get; set; }
+    }
+}

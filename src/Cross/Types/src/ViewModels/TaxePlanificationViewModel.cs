@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace Cross.Types.ViewModels
+{
+    public class TaxePlanificationViewModel
+    {
+        public DateTime DatePlanification { get; set; }
+        public uint Valeur { get; set; }
+
+        [Required(AllowEmptyStrings = false, ErrorMessage = "La valeur doit être renseignée")]
+        [DisplayName("Valeur")]
+        [Range(0, Int32.MaxValue, ErrorMessage = "La valeur doit être positive")]
+        public decimal ValeurDecimal { get => Convert.ToDecimal(((decimal)Valeur) / ((decimal)Diviseur)); set => Valeur = Convert.ToUInt32(value * ((decimal)Diviseur)); }
+
+        public uint Diviseur { get; set; } = 100;
+    }
+}
