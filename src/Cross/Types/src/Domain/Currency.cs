@@ -60,7 +60,7 @@ namespace Cross.Types.Domain
         {
             return new Currency()
             {
-                Amount = (int)(((1.0f * a.Amount / a.Diviseur) + (1.0f * b.Amount / b.Diviseur)) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
+                Amount = (int)Math.Round(((1.0f * a.Amount / a.Diviseur) + (1.0f * b.Amount / b.Diviseur)) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
                 Diviseur = a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur,
                 Libelle = a.Libelle,
                 Symbole = a.Symbole,
@@ -72,7 +72,7 @@ namespace Cross.Types.Domain
         {
             return new Currency()
             {
-                Amount = (int)((1.0f * a.Amount / a.Diviseur) / (1.0f * b.Amount / b.Diviseur) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
+                Amount = (int)Math.Round((1.0f * a.Amount / a.Diviseur) / (1.0f * b.Amount / b.Diviseur) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
                 Diviseur = a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur,
                 Libelle = a.Libelle,
                 Symbole = a.Symbole,

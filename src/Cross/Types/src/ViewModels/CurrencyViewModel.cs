@@ -53,7 +53,7 @@ namespace Cross.Types.ViewModels
         {
             return new CurrencyViewModel()
             {
-                Amount = (int)(((1.0f * a.Amount / a.Diviseur) + (1.0f * b.Amount / b.Diviseur)) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
+                Amount = (int)Math.Round(((1.0f * a.Amount / a.Diviseur) + (1.0f * b.Amount / b.Diviseur)) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
                 Diviseur = a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur,
                 Libelle = a.Libelle,
                 Symbole = a.Symbole,
@@ -65,7 +65,7 @@ namespace Cross.Types.ViewModels
         {
             return new CurrencyViewModel()
             {
-                Amount = (int)((1.0f * a.Amount / a.Diviseur) / (1.0f * b.Amount / b.Diviseur) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
+                Amount = (int)Math.Round((1.0f * a.Amount / a.Diviseur) / (1.0f * b.Amount / b.Diviseur) * (a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur)),
                 Diviseur = a.Diviseur > b.Diviseur ? a.Diviseur : b.Diviseur,
                 Libelle = a.Libelle,
                 Symbole = a.Symbole,

@@ -1,0 +1,7 @@
+namespace Cross.Types.Domain
+{
+    public interface ITypeTaxe
+    {
+        string CodeTypeTaxe { get; set; }
+    }
+}

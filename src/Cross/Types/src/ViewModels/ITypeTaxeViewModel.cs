@@ -1,0 +1,7 @@
+namespace Cross.Types.ViewModels
+{
+    public interface ITypeTaxeViewModel
+    {
+        string CodeTypeTaxe { get; set; }
+    }
+}
