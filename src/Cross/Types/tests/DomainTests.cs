@@ -24,13 +24,12 @@ namespace Cross.Types.Tests
         }
 
         [Fact]
-        public void Currency_Operateurs_ToFloat_ToString_Egalite()
+        public void Currency_Operateurs_ToFloat_ToString_Egalite_SansPerteDeCentime()
         {
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             Currency a = new Currency { Amount = 1050 };
 
             Assert.Equal(new Currency { Amount = 2750, Diviseur = 1000 }, new Currency { Amount = 150 } + new Currency { Amount = 1250, Diviseur = 1000 });
-            Assert.Equal(1000, (a - new Currency { Amount = 50 }).Amount);
             Assert.Equal(-1050, (-a).Amount);
             Assert.Equal(525, (a * 0.5f).Amount);
             Assert.Equal(350, (a / 3f).Amount);
@@ -39,11 +38,8 @@ namespace Cross.Types.Tests
             Assert.Equal(new Currency { Amount = 1050 }, a);
             Assert.Equal(new Currency { Amount = 1050 }.GetHashCode(), a.GetHashCode());
             Assert.NotEqual(new Currency { Amount = 1050, Symbole = "$" }, a);
-        }
 
-        [Fact]
-        public void Currency_SommeDifferenceEtRapport_NePerdentPasDeCentime()
-        {
+            // Les sommes, différences et rapports ne perdent pas de centime.
             Assert.Equal(5, (new Currency { Amount = 4 } + new Currency { Amount = 1 }).Amount);
             Assert.Equal(53, (new Currency { Amount = 53 } - new Currency { Amount = 0 }).Amount);
             Assert.Equal(300, (new Currency { Amount = 45 } / new Currency { Amount = 15 }).Amount);

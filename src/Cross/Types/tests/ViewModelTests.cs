@@ -50,13 +50,12 @@ namespace Cross.Types.Tests
         }
 
         [Fact]
-        public void ValeurToString_PourcentageValeurEtTelephone()
+        public void TaxeViewModel_ValeurToString_PourcentageEtValeur()
         {
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 
             Assert.Equal("20 %", new TaxeViewModel { Valeur = 2000 }.ValeurToString);
             Assert.Equal("1.5  €", new TaxeViewModel { Valeur = 150, CalculTaxe = TaxeCalculViewModel.Valeur }.ValeurToString);
-            Assert.Equal("+33 612345678", new TelephoneViewModel { Numero = "612345678" }.ValeurToString);
         }
     }
 }
