@@ -18,8 +18,10 @@ namespace Cross.Types.Tests
             Assert.Equal("valeur", Assert.Throws<ArgumentOutOfRangeException>(() => new Taxe("T1", "TVA", 10001, 100, TaxeCalcul.Pourcentage)).ParamName);
 
             Taxe taxe = new Taxe("T1", "Forfait", 10001, 100, TaxeCalcul.Valeur);
+            Assert.NotEqual(default, taxe.CreatedAt);
             taxe.TypeTaxe = new TypeTaxeParametre { CodeTypeTaxe = "AUTRE" };
             Assert.Throws<ArgumentException>(() => taxe.TypeTaxe = new TypeTaxeParametre { CodeTypeTaxe = "TVQ" });
+            Assert.Throws<ArgumentException>(() => taxe.TypeTaxe = null);
             Assert.True(taxe.TypeTaxe == TypeTaxeParametre.AUTRE);
         }
 
@@ -43,6 +45,7 @@ namespace Cross.Types.Tests
             Assert.Equal(5, (new Currency { Amount = 4 } + new Currency { Amount = 1 }).Amount);
             Assert.Equal(53, (new Currency { Amount = 53 } - new Currency { Amount = 0 }).Amount);
             Assert.Equal(300, (new Currency { Amount = 45 } / new Currency { Amount = 15 }).Amount);
+            Assert.Equal(53, (new Currency { Amount = 100 } * 0.53f).Amount);
         }
 
         [Fact]

@@ -38,6 +38,8 @@ namespace Cross.Types.Tests
 
             Assert.Equal(("ECO-1", "Ecotaxe", 1.5m, TaxeCalculViewModel.Valeur, false), (retour.TaxeId, retour.Libelle, retour.ValeurDecimal, retour.CalculTaxe, retour.Remisable));
             Assert.Equal("ECOTAXE", retour.TypeTaxe.CodeTypeTaxe);
+            retour.TypeTaxe = null;
+            Assert.False(retour.TypeTaxe == TypeTaxeParametreViewModel.ECOTAXE);
             Assert.Equal(200u, retour.Planification.Valeur);
             Assert.Equal("TVA", TypeTaxeParametreViewModel.TVA.CodeTypeTaxe);
         }

@@ -24,6 +24,7 @@ namespace Cross.Types.Tests
             Assert.Equal(5, (new CurrencyViewModel { Amount = 4 } + new CurrencyViewModel { Amount = 1 }).Amount);
             Assert.Equal(53, (new CurrencyViewModel { Amount = 53 } - new CurrencyViewModel { Amount = 0 }).Amount);
             Assert.Equal(300, (new CurrencyViewModel { Amount = 45 } / new CurrencyViewModel { Amount = 15 }).Amount);
+            Assert.Equal(53, (new CurrencyViewModel { Amount = 100 } * 0.53f).Amount);
         }
 
         [Fact]

@@ -84,7 +84,7 @@ namespace Cross.Types.Domain
         {
             return new Currency()
             {
-                Amount = (int)(a.Amount * b),
+                Amount = (int)Math.Round(a.Amount * b),
                 Diviseur = a.Diviseur,
                 Libelle = a.Libelle,
                 Symbole = a.Symbole,

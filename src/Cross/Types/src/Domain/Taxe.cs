@@ -80,7 +80,7 @@ namespace Cross.Types.Domain
             UpdatedAt = CreatedAt;
         }
 
-        public Taxe(string taxeId, string libelle, uint valeur, uint diviseur, TaxeCalcul calculTaxe)
+        public Taxe(string taxeId, string libelle, uint valeur, uint diviseur, TaxeCalcul calculTaxe) : this()
         {
             if (string.IsNullOrEmpty(taxeId))
                 throw new ArgumentNullException(nameof(taxeId));

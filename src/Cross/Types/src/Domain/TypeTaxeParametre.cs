@@ -15,7 +15,7 @@ namespace Cross.Types.Domain
             }
             else
             {
-                return typeTaxeLeft.CodeTypeTaxe == typeTaxeRight.CodeTypeTaxe;
+                return (object)typeTaxeLeft != null && typeTaxeLeft.CodeTypeTaxe == typeTaxeRight.CodeTypeTaxe;
             }
         }
 
@@ -27,7 +27,7 @@ namespace Cross.Types.Domain
             }
             else
             {
-                return typeTaxeLeft.CodeTypeTaxe != typeTaxeRight.CodeTypeTaxe;
+                return (object)typeTaxeLeft == null || typeTaxeLeft.CodeTypeTaxe != typeTaxeRight.CodeTypeTaxe;
             }
         }
     }

@@ -77,7 +77,7 @@ namespace Cross.Types.ViewModels
         {
             return new CurrencyViewModel()
             {
-                Amount = (int)(a.Amount * b),
+                Amount = (int)Math.Round(a.Amount * b),
                 Diviseur = a.Diviseur,
                 Libelle = a.Libelle,
                 Symbole = a.Symbole,

@@ -15,7 +15,7 @@ namespace Cross.Types.ViewModels
             }
             else
             {
-                return typeTaxeLeft.CodeTypeTaxe == typeTaxeRight.CodeTypeTaxe;
+                return (object)typeTaxeLeft != null && typeTaxeLeft.CodeTypeTaxe == typeTaxeRight.CodeTypeTaxe;
             }
         }
 
@@ -27,7 +27,7 @@ namespace Cross.Types.ViewModels
             }
             else
             {
-                return typeTaxeLeft.CodeTypeTaxe != typeTaxeRight.CodeTypeTaxe;
+                return (object)typeTaxeLeft == null || typeTaxeLeft.CodeTypeTaxe != typeTaxeRight.CodeTypeTaxe;
             }
         }
     }
