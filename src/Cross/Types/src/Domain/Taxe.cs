@@ -88,7 +88,7 @@ namespace Cross.Types.Domain
             if (string.IsNullOrEmpty(libelle))
                 throw new ArgumentNullException(nameof(libelle));
 
-            if (calculTaxe == TaxeCalcul.Pourcentage && decimal.Divide(new decimal(valeur), new decimal(diviseur)) > new decimal(100))
+            if (calculTaxe == TaxeCalcul.Pourcentage && (decimal)valeur / diviseur > 100)
                 throw new ArgumentOutOfRangeException(nameof(valeur));
 
             this.TaxeId = taxeId;

@@ -12,7 +12,7 @@ namespace Cross.Types.ViewModels
 
         [DisplayName("Montant")]
         [Range(0, Int32.MaxValue, ErrorMessage = "Le montant doit être positif")]
-        public decimal AmountDecimal { get => Convert.ToDecimal(((decimal)Amount) / ((decimal)Diviseur)); set => Amount = Convert.ToInt32(value * ((decimal)Diviseur)); }
+        public decimal AmountDecimal { get => (decimal)Amount / Diviseur; set => Amount = Convert.ToInt32(value * Diviseur); }
 
         public int Diviseur { get; set; } = 100;
 

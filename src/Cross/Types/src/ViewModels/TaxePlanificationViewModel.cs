@@ -12,7 +12,7 @@ namespace Cross.Types.ViewModels
         [Required(AllowEmptyStrings = false, ErrorMessage = "La valeur doit être renseignée")]
         [DisplayName("Valeur")]
         [Range(0, Int32.MaxValue, ErrorMessage = "La valeur doit être positive")]
-        public decimal ValeurDecimal { get => Convert.ToDecimal(((decimal)Valeur) / ((decimal)Diviseur)); set => Valeur = Convert.ToUInt32(value * ((decimal)Diviseur)); }
+        public decimal ValeurDecimal { get => (decimal)Valeur / Diviseur; set => Valeur = Convert.ToUInt32(value * Diviseur); }
 
         public uint Diviseur { get; set; } = 100;
     }
