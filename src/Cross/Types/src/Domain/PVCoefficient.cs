@@ -65,7 +65,7 @@ namespace Cross.Types.Domain
             set
             {
                 if (value == null)
-                    throw new PVCoefficientsTaxeNull($"La taxe doit être renseignée.");
+                    throw new PVCoefficientsTaxeNull("La taxe doit être renseignée.");
                 else
                     this._Taxes = value;
             }
